@@ -17,9 +17,7 @@ namespace YourMeetingServices
 
         public Stream GetPolicy()
         {
-            // The path follows the process working directory, which can differ from the service
-            // folder.
-            string result = File.ReadAllText(Path.Combine(System.Environment.CurrentDirectory, "PolicyContent.xml"));
+            string result = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PolicyContent.xml"));
 
             // Without the XML content type the Silverlight-style plug-in may reject the policy
             // file; WebOperationContext.Current exists only on a web-bound call.
